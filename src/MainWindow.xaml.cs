@@ -1,0 +1,41 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Telerik.Windows.Controls.ChartView;
+using Telerik.Charting;
+using Telerik.Windows.Controls;
+
+namespace WpfApplication15
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        Random rand = new Random(123456);
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+
+        void ChartTrackBallBehavior_TrackInfoUpdated(object sender, TrackBallInfoEventArgs e)
+        {
+            // Runs as the trackball moves; the whole context is kept so a click can read every
+            // series' point, not only the closest.
+            DataPointInfo item = e.Context.ClosestDataPoint;
+            (this.DataContext as ViewModel).TrackBallInfoContext = e.Context;
+            (this.DataContext as ViewModel).DisplayHeader = item.DisplayHeader;
+            (this.DataContext as ViewModel).DisplayContent = item.DisplayContent;
+        }
+
+        private void RadChart1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            // Reads the context from the last trackball update, not from the click position.
+            var tmp = (this.DataContext as ViewModel).TrackBallInfoContext;
+            var dataPoint = tmp.ClosestDataPoint.DataPoint;
+            var dataPointInfos = tmp.DataPointInfos;
+        }
+    }
+}
