@@ -5,7 +5,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Controls;
+using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Media;
 using System.Windows;
@@ -50,6 +52,47 @@ namespace Telerik.Windows.Controls
         public Collection<ChartTrackBallBehavior> Behaviors { get; } = new Collection<ChartTrackBallBehavior>();
         public object HorizontalAxis { get; set; }
         public object VerticalAxis { get; set; }
+
+        /// <summary>
+        /// The horizontal position picks each series' item, the first at the left edge and the last
+        /// at the right; the vertical one, from the lowest of their values at the bottom edge to the
+        /// highest at the top, picks the closest.
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            Point mouse = e.GetPosition(this);
+            var infos = new List<DataPointInfo>();
+            foreach (LineSeries series in Children.OfType<LineSeries>())
+            {
+                var items = series.ItemsSource?.Cast<object>().ToList();
+                if (items == null || items.Count == 0)
+                    continue;
+                object item = items[(int)Math.Round(Math.Clamp(mouse.X / ActualWidth, 0, 1) * (items.Count - 1))];
+                var point = new DataPoint
+                {
+                    Category = Read(item, series.CategoryBinding),
+                    Value = Convert.ToDouble(Read(item, series.ValueBinding))
+                };
+                infos.Add(new DataPointInfo { DataPoint = point, DisplayHeader = point.Category, DisplayContent = point.Value });
+            }
+            if (infos.Count == 0)
+                return;
+            double lowest = infos.Min(i => i.DataPoint.Value), highest = infos.Max(i => i.DataPoint.Value);
+            double value = highest - Math.Clamp(mouse.Y / ActualHeight, 0, 1) * (highest - lowest);
+            var context = new ChartDataContext
+            {
+                DataPointInfos = infos,
+                ClosestDataPoint = infos.OrderBy(i => Math.Abs(i.DataPoint.Value - value)).First()
+            };
+            foreach (ChartTrackBallBehavior behavior in Behaviors)
+                behavior.OnTrackInfoUpdated(context);
+        }
+
+        static object Read(object item, string property)
+        {
+            return item.GetType().GetProperty(property).GetValue(item);
+        }
     }
 }
 
@@ -82,6 +125,11 @@ namespace Telerik.Windows.Controls.ChartView
         public bool ShowIntersectionPoints { get; set; }
 
         public event EventHandler<TrackBallInfoEventArgs> TrackInfoUpdated;
+
+        internal void OnTrackInfoUpdated(ChartDataContext context)
+        {
+            TrackInfoUpdated?.Invoke(this, new TrackBallInfoEventArgs(context));
+        }
     }
 
     public class TrackBallInfoEventArgs : EventArgs
