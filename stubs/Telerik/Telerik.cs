@@ -62,13 +62,14 @@ namespace Telerik.Windows.Controls
         {
             base.OnMouseMove(e);
             Point mouse = e.GetPosition(this);
+            double across = Math.Clamp(mouse.X / ActualWidth, 0, 1);
             var infos = new List<DataPointInfo>();
             foreach (LineSeries series in Children.OfType<LineSeries>())
             {
                 var items = series.ItemsSource?.Cast<object>().ToList();
                 if (items == null || items.Count == 0)
                     continue;
-                object item = items[(int)Math.Round(Math.Clamp(mouse.X / ActualWidth, 0, 1) * (items.Count - 1))];
+                object item = items[(int)Math.Round(across * (items.Count - 1))];
                 var point = new DataPoint
                 {
                     Category = Read(item, series.CategoryBinding),
