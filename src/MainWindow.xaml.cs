@@ -34,6 +34,8 @@ namespace WpfApplication15
         {
             // Reads the context from the last trackball update, not from the click position.
             var tmp = (this.DataContext as ViewModel).TrackBallInfoContext;
+            if (tmp == null)
+                return;
             var dataPoint = tmp.ClosestDataPoint.DataPoint;
             var dataPointInfos = tmp.DataPointInfos;
         }
