@@ -33,11 +33,11 @@ namespace WpfApplication15
         private void RadChart1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             // Reads the context from the last trackball update, not from the click position.
-            var tmp = (this.DataContext as ViewModel).TrackBallInfoContext;
-            if (tmp == null)
+            var context = (this.DataContext as ViewModel).TrackBallInfoContext;
+            if (context == null)
                 return;
-            var dataPoint = tmp.ClosestDataPoint.DataPoint;
-            var dataPointInfos = tmp.DataPointInfos;
+            var dataPoint = context.ClosestDataPoint.DataPoint;
+            var dataPointInfos = context.DataPointInfos;
         }
     }
 }
